@@ -9,15 +9,18 @@ namespace ListadoGposInsc_NoInsc
         /// Punto de entrada principal para la aplicación.
         /// </summary>
         [STAThread]
-        static void Main()
+        static void Main(string[] args)
         {
             Application.EnableVisualStyles();
             // Must run before any window is created, otherwise it throws
             // InvalidOperationException.
             Application.SetCompatibleTextRenderingDefault(false);
-            // The form receives the connection string and two further string arguments, fixed
-            // here.
-            Application.Run(new FormListadoGposInsc_NoInsc("Data Source=10.115.128.11\\escolar;Initial Catalog=habitatbde;Integrated Security=True", "GRID", "SupervisoresEscolarVisual"));
+            // The form receives the connection string from the settings (App.config), and the
+            // display mode and user group from the first two arguments, "GRID" and
+            // "SupervisoresEscolarVisual" when they are not given.
+            string modo = args.Length > 0 ? args[0] : "GRID";
+            string grupo = args.Length > 1 ? args[1] : "SupervisoresEscolarVisual";
+            Application.Run(new FormListadoGposInsc_NoInsc(Properties.Settings.Default.escolarConnectionString, modo, grupo));
         }
     }
 }
