@@ -489,7 +489,9 @@ namespace ListadoGposInsc_NoInsc
         }
         private void dataGridViewOpcionesBusqueda_SelectionChanged(object sender, EventArgs e)
         {
-            if (dataGridViewOpcionesBusqueda.Visible)
+            // Only a row the user moves to in the list is copied: the grid also selects a row by
+            // itself while the suggestions are being added, before the row has its text.
+            if (dataGridViewOpcionesBusqueda.Focused)
             {
                 if (g_opcionBusquerda == OpcionBusqueda.Materia)
                 {

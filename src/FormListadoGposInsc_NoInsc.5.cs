@@ -202,16 +202,19 @@ namespace ListadoGposInsc_NoInsc
 
         private void checkBoxCiclosCompletos_CheckedChanged(object sender, EventArgs e)
         {
-            // Exactly one of the period and cycle panels is visible at a time.
+            // Exactly one of the period and cycle panels is visible at a time, and the parameters
+            // are taken again from the combo that becomes visible.
             if (checkBoxCiclosCompletos.Checked)
             {
                 panelPeriodo.Visible = false;
                 panelCiclo.Visible = true;
+                timerActualizaCicloEscolarCompleto.Start();
             }
             else
             {
                 panelPeriodo.Visible = true;
                 panelCiclo.Visible = false;
+                timerActualizaCicloEscolar.Start();
             }
         }
 

@@ -294,8 +294,10 @@ namespace ListadoGposInsc_NoInsc
                 }
             }
 
-            if (comboBoxCicloEscolar.Items.Count > 0) comboBoxCicloEscolar.SelectedIndex = 0;
+            // The full-year combo is set first, so that its timer ticks first and the visible
+            // period combo gives the parameters the window starts with.
             if (comboBoxCicloEscolarCompleto.Items.Count > 0) comboBoxCicloEscolarCompleto.SelectedIndex = 0;
+            if (comboBoxCicloEscolar.Items.Count > 0) comboBoxCicloEscolar.SelectedIndex = 0;
         }
 
         /// <summary>

@@ -17,7 +17,7 @@ namespace ListadoGposInsc_NoInsc.Tests
         {
             using (FormListadoGposInsc_NoInsc f = Abre())
             {
-                Assert.Equal(new[] { "AGOSTO - DICIEMBRE 2016", "AGOSTO - DICIEMBRE 2015", "ENERO - JUNIO 2016" },
+                Assert.Equal(new[] { "AGOSTO - DICIEMBRE 2016", "ENERO - JUNIO 2017", "AGOSTO - DICIEMBRE 2015", "ENERO - JUNIO 2016" },
                              Visibles(Control<ComboBox>(f, "comboBoxCicloEscolar")));
                 Assert.Equal(new[] { "2016-2017", "2015-2016" }, Visibles(Control<ComboBox>(f, "comboBoxCicloEscolarCompleto")));
 
@@ -31,6 +31,16 @@ namespace ListadoGposInsc_NoInsc.Tests
                 Assert.Equal(4, Control<ComboBox>(f, "comboBoxDepartamento").Items.Count);
                 Assert.Equal("CONSULTAR LISTA DE GRUPOS EN PANTALLA", Control<TextBox>(f, "textBoxEncabezado").Text);
                 Assert.True(Control<Panel>(f, "panel1").Visible);
+            }
+        }
+
+        [Fact]
+        public void Inicio_ConsultaElPeriodoVisibleYNoElAnioCompleto()
+        {
+            using (FormListadoGposInsc_NoInsc f = Abre())
+            {
+                GeneraReporte(f);
+                Assert.Contains(Dialogos, d => d.Contains("No hay datos que mostrar"));
             }
         }
 

@@ -3,7 +3,7 @@
 --
 -- Expected figures (period 2015-2016 S1 unless said otherwise; percentages as the grid shows them):
 -- * Facultad '24' FACULTAD DE INGENIERIA, 2 partial exams per subject. Periods (adapter order):
---   2016-2017 S1, 2015-2016 S1, 2015-2016 S2. Careers: L ICO, IME; E EIS; M MCC; D DCI; T TSU.
+--   2016-2017 S1, 2016-2017 S2, 2015-2016 S1, 2015-2016 S2 (2016-2017 S1 has no groups, S2 one). Careers: L ICO, IME; E EIS; M MCC; D DCI; T TSU.
 --   Areas 1, 2 (+0 placeholder); departments 1, 2 in area 1, 3 in area 2 (+0 placeholder).
 -- * Groups listed with all filters '%' and grades L,E,M,D (one row per group):
 --   101 A  ICO-101 PROGRAMACION I  PEREZ LOPEZ JUAN (1001), LU MA 7-9 A1 (30), MI 9-11 B2 (25),
@@ -39,7 +39,7 @@ TRUNCATE dbo.Facultad, dbo.CiclosEscolares, dbo.Carreras, dbo.Areas, dbo.Departa
 
 INSERT INTO dbo.Facultad VALUES ('24', 'FACULTAD DE INGENIERIA', 2, decode('89504e47', 'hex'));
 
-INSERT INTO dbo.CiclosEscolares VALUES ('2015-2016', 'S1'), ('2015-2016', 'S2'), ('2016-2017', 'S1');
+INSERT INTO dbo.CiclosEscolares VALUES ('2015-2016', 'S1'), ('2015-2016', 'S2'), ('2016-2017', 'S1'), ('2016-2017', 'S2');
 
 INSERT INTO dbo.Carreras VALUES
     ('ICO', 'INGENIERIA EN COMPUTACION', 'ICO', 'L'),
@@ -84,7 +84,8 @@ INSERT INTO dbo.ProfesoresMateriasHorario (clave_ciclo_escolar, periodo, clave_m
     ('2015-2016', 'S1', 110, 'T1', 1003, 'TSU', 1, 'MA', '16', '18', 'L1', 20, 'T1'),
     ('2015-2016', 'S1', 201, 'A',  1003, 'ICO', 3, 'MA', '13', '15', 'B2', 20, 'P1'),
     ('2015-2016', 'S2', 102, 'A',  1001, 'ICO', 1, 'LU', '7',  '9',  'A1', 30, 'P4'),
-    ('2015-2016', 'S2', 101, 'C',  1002, 'ICO', 1, 'MI', '11', '13', 'C3', 30, 'P4');
+    ('2015-2016', 'S2', 101, 'C',  1002, 'ICO', 1, 'MI', '11', '13', 'C3', 30, 'P4'),
+    ('2016-2017', 'S2', 101, 'A',  1001, 'ICO', 1, 'LU', '7',  '9',  'A1', 30, 'P1');
 
 INSERT INTO dbo.Alumnos VALUES
     ('200001', 'LUIS', 'ANDRADE', 'BARRIOS'),
