@@ -70,6 +70,7 @@ namespace ListadoGposInsc_NoInsc
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle57 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle58 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle59 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle60 = new System.Windows.Forms.DataGridViewCellStyle();
             this.dataGridViewOpcionesBusqueda = new System.Windows.Forms.DataGridView();
             this.textBoxEncabezado = new System.Windows.Forms.TextBox();
             this.panel1 = new System.Windows.Forms.Panel();
@@ -1063,6 +1064,12 @@ namespace ListadoGposInsc_NoInsc
             this.PorcentajeAprobados1,
             this.area1,
             this.departamento1});
+            dataGridViewCellStyle60.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle60.Font = new System.Drawing.Font("Microsoft Sans Serif", 6F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle60.ForeColor = System.Drawing.Color.Black;
+            dataGridViewCellStyle60.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle60.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            this.dataGridViewListadoGposInscritos.DefaultCellStyle = dataGridViewCellStyle60;
             this.dataGridViewListadoGposInscritos.Location = new System.Drawing.Point(0, 0);
             this.dataGridViewListadoGposInscritos.Name = "dataGridViewListadoGposInscritos";
             this.dataGridViewListadoGposInscritos.ReadOnly = true;
