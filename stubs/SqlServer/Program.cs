@@ -118,7 +118,6 @@ namespace SqlServer
                     r.Byte();  // status flags
                     ps.Add(new KeyValuePair<string, object>(name, r.Value()));
                 }
-                proc = proc.Replace("[", "").Replace("]", "");
                 if (proc == "sp_id10" || proc.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase))
                 {
                     sql = (string)ps[0].Value;
@@ -262,7 +261,6 @@ namespace SqlServer
             s = Regex.Replace(s, @"\bTOP\s*\(\s*100\s*\)\s*PERCENT\b", "", I);
             s = Regex.Replace(s, @"\bCONVERT\s*\(\s*N?VARCHAR\s*(?:\(\s*\d+\s*\))?\s*,\s*" + expr + @"\s*,\s*103\s*\)", "to_char($1, 'DD/MM/YYYY')", I);
             s = Regex.Replace(s, @"\bCONVERT\s*\(\s*N?VARCHAR\s*(\(\s*\d+\s*\))?\s*,\s*" + expr + @"\s*\)", "CAST($2 AS VARCHAR$1)", I);
-            s = Regex.Replace(s, @"\[(\w+)\]", "$1");   // [dbo].[Tabla] -> dbo.Tabla
             s = s.Replace("+", "||");
             s = Regex.Replace(s, @"\bLIKE\b", "ILIKE", I);
             return Regex.Replace(s, "\u0001(\\d+)\u0002", m => literals[int.Parse(m.Groups[1].Value)]);
