@@ -89,9 +89,6 @@ namespace Microsoft.Reporting.WinForms
 
         public LocalReport LocalReport { get { return localReport; } }
 
-        /// <summary>The grid that shows the rows of "DataSet1".</summary>
-        public DataGridView Grid { get { return grid; } }
-
         public void SetDisplayMode(DisplayMode mode)
         {
             DisplayMode = mode;
