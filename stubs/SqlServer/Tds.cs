@@ -1,6 +1,6 @@
 // Stand-in for SQL Server (no SQL Server can be had here): the TDS 7.4 pieces the listener needs.
 // TdsReader takes apart what Mono's System.Data.SqlClient sends (packets, RPC parameters);
-// TdsWriter builds the reply tokens and sends them in packets. See /work/shared/tds.md and [MS-TDS].
+// TdsWriter builds the reply tokens and sends them in packets. See [MS-TDS].
 using System;
 using System.Globalization;
 using System.IO;
