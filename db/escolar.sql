@@ -206,11 +206,24 @@ INSERT INTO dbo.TiposExamen (clave_tipo_examen, nombre) VALUES
     (5, 'DERECHO DE PASANTIA')
 ON CONFLICT (clave_tipo_examen) DO NOTHING;
 
--- Stored procedure EntregaCalifs_FaltantesFinales: one row per group still owing final grades
--- of exam type $3 in period ($1, $2). Type 1 (ordinario): the schedule's groups and their
--- enrolled students; other types: GruposExamenes and AlumnosExamenes of that type. A student
--- owes when the Kardex has no row of that type for the group's subject.
+-- The schedule's groups (subject status 1 or 2) of period ($1, $2) with their enrolled students:
+-- the students who owe ordinario and partial grades.
 -- Parameters are referred to as $n because their names equal column names.
+CREATE OR REPLACE FUNCTION dbo.AlumnosGruposHorario(ciclo varchar, periodo varchar)
+RETURNS TABLE(clave_materia int, clave_grupo varchar, rpe_profesor int, clave_unica varchar)
+LANGUAGE sql STABLE AS $$
+    SELECT DISTINCT h.clave_materia, h.clave_grupo::varchar, h.rpe_profesor, a.clave_unica::varchar
+    FROM dbo.ProfesoresMateriasHorario h
+    JOIN dbo.AlumnosInscripciones a
+      ON a.clave_ciclo_escolar = $1 AND a.periodo = $2 AND a.clave_materia = h.clave_materia
+     AND a.clave_grupo = h.clave_grupo AND a.id_edo_inscripcion = 1
+    WHERE h.clave_ciclo_escolar = $1 AND h.periodo = $2 AND h.clave_materia_estatus IN (1, 2);
+$$;
+
+-- Stored procedure EntregaCalifs_FaltantesFinales: one row per group still owing final grades
+-- of exam type $3 in period ($1, $2). Type 1 (ordinario): AlumnosGruposHorario; other types:
+-- GruposExamenes and AlumnosExamenes of that type. A student owes when the Kardex has no row
+-- of that type for the group's subject.
 CREATE OR REPLACE FUNCTION dbo.EntregaCalifs_FaltantesFinales(
     ciclo varchar, periodo varchar, tipo_examen int, mostrar_ingles boolean)
 RETURNS TABLE(id bigint, clave_materia int, clave_habitat varchar, clave_grupo varchar,
@@ -218,31 +231,17 @@ RETURNS TABLE(id bigint, clave_materia int, clave_habitat varchar, clave_grupo v
               desc_tipo_examen varchar, numero_de_alumnos int, n_inscritos int)
 LANGUAGE sql STABLE AS $$
     -- mostrar_ingles ($4) is accepted for the caller's signature and not used.
-    WITH grupos AS (
-        SELECT DISTINCT h.clave_materia, h.clave_grupo, h.rpe_profesor
-        FROM dbo.ProfesoresMateriasHorario h
-        WHERE $3 = 1 AND h.clave_ciclo_escolar = $1 AND h.periodo = $2
-          AND h.clave_materia_estatus IN (1, 2)
-        UNION
-        SELECT DISTINCT g.clave_materia, g.clave_grupo, g.rpe_profesor
-        FROM dbo.GruposExamenes g
-        WHERE $3 <> 1 AND g.clave_ciclo_escolar = $1 AND g.periodo = $2
-          AND g.clave_tipo_examen = $3
-    ),
-    alumnos AS (
-        SELECT gr.clave_materia, gr.clave_grupo, gr.rpe_profesor, a.clave_unica
-        FROM grupos gr
-        JOIN dbo.AlumnosInscripciones a
-          ON a.clave_ciclo_escolar = $1 AND a.periodo = $2 AND a.clave_materia = gr.clave_materia
-         AND a.clave_grupo = gr.clave_grupo AND a.id_edo_inscripcion = 1
+    WITH alumnos AS (
+        SELECT * FROM dbo.AlumnosGruposHorario($1, $2)
         WHERE $3 = 1
         UNION
-        SELECT gr.clave_materia, gr.clave_grupo, gr.rpe_profesor, e.clave_unica
-        FROM grupos gr
+        SELECT g.clave_materia, g.clave_grupo, g.rpe_profesor, e.clave_unica
+        FROM dbo.GruposExamenes g
         JOIN dbo.AlumnosExamenes e
           ON e.clave_ciclo_escolar = $1 AND e.periodo = $2 AND e.clave_tipo_examen = $3
-         AND e.clave_materia = gr.clave_materia AND e.clave_grupo = gr.clave_grupo
-        WHERE $3 <> 1
+         AND e.clave_materia = g.clave_materia AND e.clave_grupo = g.clave_grupo
+        WHERE $3 <> 1 AND g.clave_ciclo_escolar = $1 AND g.periodo = $2
+          AND g.clave_tipo_examen = $3
     ),
     cuentas AS (
         SELECT al.clave_materia, al.clave_grupo, al.rpe_profesor,
@@ -268,9 +267,8 @@ LANGUAGE sql STABLE AS $$
     ORDER BY 1;
 $$;
 
--- Stored procedure EntregaCalifs_FaltantesParciales: same groups and students as the ordinario
--- case above; a student owes when CalificacionesParciales has no row for partial exam $3 of
--- that group.
+-- Stored procedure EntregaCalifs_FaltantesParciales: the students of AlumnosGruposHorario; a
+-- student owes when CalificacionesParciales has no row for partial exam $3 of that group.
 CREATE OR REPLACE FUNCTION dbo.EntregaCalifs_FaltantesParciales(
     ciclo varchar, periodo varchar, tipo_examen int, mostrar_ingles boolean)
 RETURNS TABLE(id bigint, clave_materia int, clave_habitat varchar, clave_grupo varchar,
@@ -278,19 +276,7 @@ RETURNS TABLE(id bigint, clave_materia int, clave_habitat varchar, clave_grupo v
               desc_tipo_examen varchar, numero_de_alumnos int, n_inscritos int)
 LANGUAGE sql STABLE AS $$
     -- mostrar_ingles ($4) is accepted for the caller's signature and not used.
-    WITH grupos AS (
-        SELECT DISTINCT h.clave_materia, h.clave_grupo, h.rpe_profesor
-        FROM dbo.ProfesoresMateriasHorario h
-        WHERE h.clave_ciclo_escolar = $1 AND h.periodo = $2 AND h.clave_materia_estatus IN (1, 2)
-    ),
-    alumnos AS (
-        SELECT DISTINCT gr.clave_materia, gr.clave_grupo, gr.rpe_profesor, a.clave_unica
-        FROM grupos gr
-        JOIN dbo.AlumnosInscripciones a
-          ON a.clave_ciclo_escolar = $1 AND a.periodo = $2 AND a.clave_materia = gr.clave_materia
-         AND a.clave_grupo = gr.clave_grupo AND a.id_edo_inscripcion = 1
-    ),
-    cuentas AS (
+    WITH cuentas AS (
         SELECT al.clave_materia, al.clave_grupo, al.rpe_profesor,
                count(*)::int AS n_inscritos,
                count(*) FILTER (WHERE NOT EXISTS (
@@ -298,7 +284,7 @@ LANGUAGE sql STABLE AS $$
                    WHERE cp.clave_unica = al.clave_unica AND cp.clave_ciclo_escolar = $1
                      AND cp.periodo = $2 AND cp.clave_materia = al.clave_materia
                      AND cp.clave_grupo = al.clave_grupo AND cp.parcial = $3))::int AS numero_de_alumnos
-        FROM alumnos al
+        FROM dbo.AlumnosGruposHorario($1, $2) al
         GROUP BY al.clave_materia, al.clave_grupo, al.rpe_profesor
     )
     SELECT row_number() OVER (ORDER BY c.clave_materia, c.clave_grupo, c.rpe_profesor),
