@@ -624,35 +624,37 @@ namespace ListadoGposInsc_NoInsc
                                 {
                                     // The first group of the block was already counted before the
                                     // loop. This adds the enrolment and pass counts of each
-                                    // further distinct group, for example 30 + 25 enrolled gives
-                                    // 55 for the materia.
+                                    // further distinct group within the enrolment range, for
+                                    // example 30 + 25 enrolled gives 55 for the materia.
                                     t_2 = obtenNAlumnosInscritosPorGpoTableAdapter.GetData(t_1.Rows[i]["clave_ciclo_escolar"].ToString(), t_1.Rows[i]["periodo"].ToString(), Convert.ToInt32(t_1.Rows[i]["clave_materia"].ToString()), t_1.Rows[i]["clave_grupo"].ToString());
                                     n_inscritos = t_2.Rows.Count > 0 ? Convert.ToInt32(t_2.Rows[0]["n_inscritos"].ToString()) : 0;
-
-                                    ord = "0";
-                                    ext = "0";
-                                    tit = "0";
-                                    t_4 = obtenNAlumnosAprobadosTableAdapter.GetData(t_1.Rows[i]["clave_ciclo_escolar"].ToString(), t_1.Rows[i]["periodo"].ToString(), Convert.ToInt32(t_1.Rows[i]["clave_materia"].ToString()), t_1.Rows[i]["clave_grupo"].ToString(), Convert.ToDecimal(t_1.Rows[i]["rpe_profesor"].ToString()));
-                                    for (int f = 0; f < t_4.Rows.Count; f++)
+                                    if (n_inscritos >= g_parametros.min_inscritos && n_inscritos <= g_parametros.max_inscritos)
                                     {
-                                        if (t_4.Rows[f]["clave_tipo_examen"].ToString().Trim() == "1")
-                                            ord = t_4.Rows[f]["n_aprobados"].ToString().Trim();
-                                        else if (t_4.Rows[f]["clave_tipo_examen"].ToString().Trim() == "2")
-                                            ext = t_4.Rows[f]["n_aprobados"].ToString().Trim();
-                                        else if (t_4.Rows[f]["clave_tipo_examen"].ToString().Trim() == "3")
-                                            tit = t_4.Rows[f]["n_aprobados"].ToString().Trim();
+                                        ord = "0";
+                                        ext = "0";
+                                        tit = "0";
+                                        t_4 = obtenNAlumnosAprobadosTableAdapter.GetData(t_1.Rows[i]["clave_ciclo_escolar"].ToString(), t_1.Rows[i]["periodo"].ToString(), Convert.ToInt32(t_1.Rows[i]["clave_materia"].ToString()), t_1.Rows[i]["clave_grupo"].ToString(), Convert.ToDecimal(t_1.Rows[i]["rpe_profesor"].ToString()));
+                                        for (int f = 0; f < t_4.Rows.Count; f++)
+                                        {
+                                            if (t_4.Rows[f]["clave_tipo_examen"].ToString().Trim() == "1")
+                                                ord = t_4.Rows[f]["n_aprobados"].ToString().Trim();
+                                            else if (t_4.Rows[f]["clave_tipo_examen"].ToString().Trim() == "2")
+                                                ext = t_4.Rows[f]["n_aprobados"].ToString().Trim();
+                                            else if (t_4.Rows[f]["clave_tipo_examen"].ToString().Trim() == "3")
+                                                tit = t_4.Rows[f]["n_aprobados"].ToString().Trim();
+                                        }
+                                        n_tareas_asignadas = (Convert.ToInt32(ord) + Convert.ToInt32(ext) + Convert.ToInt32(tit)).ToString();
+
+                                        s_n_inscritos_t += n_inscritos;
+                                        s_n_tareas_asignadas_t += Convert.ToInt32(n_tareas_asignadas);
+
+                                        s_s_n_aprovados_ord_t += Convert.ToInt32(ord);
+                                        s_s_n_aprovados_ext_t += Convert.ToInt32(ext);
+                                        s_s_n_aprovados_tit_t += Convert.ToInt32(tit);
+
+                                        s_capacidad += Convert.ToInt32(t_1.Rows[i]["capacidad"].ToString());
+                                        num_materias++;
                                     }
-                                    n_tareas_asignadas = (Convert.ToInt32(ord) + Convert.ToInt32(ext) + Convert.ToInt32(tit)).ToString();
-
-                                    s_n_inscritos_t += n_inscritos;
-                                    s_n_tareas_asignadas_t += Convert.ToInt32(n_tareas_asignadas);
-
-                                    s_s_n_aprovados_ord_t += Convert.ToInt32(ord);
-                                    s_s_n_aprovados_ext_t += Convert.ToInt32(ext);
-                                    s_s_n_aprovados_tit_t += Convert.ToInt32(tit);
-
-                                    s_capacidad += Convert.ToInt32(t_1.Rows[i]["capacidad"].ToString());
-                                    num_materias++;
                                 }
                             }
                             cve_materia_a_mostrar = t_1.Rows[i]["clave_materia"].ToString();

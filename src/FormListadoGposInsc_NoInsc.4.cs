@@ -26,6 +26,7 @@ namespace ListadoGposInsc_NoInsc
             StreamReader sr = new StreamReader(st);
 
             string report = sr.ReadToEnd();
+            sr.Close();
             byte[] byteArray = Encoding.UTF8.GetBytes(report);
             MemoryStream mStream = new MemoryStream(byteArray);
 
@@ -38,6 +39,7 @@ namespace ListadoGposInsc_NoInsc
             StreamReader sr = new StreamReader(st);
 
             string report = sr.ReadToEnd();
+            sr.Close();
 
             // The literal tokens in the embedded report definition are swapped for the faculty and
             // cycle text before loading. The values are inserted as-is, so characters with special

@@ -271,7 +271,7 @@ namespace ListadoGposInsc_NoInsc
                 // Fall terms (S1), winter (IV) and full year (AN) show the first year of the
                 // clave, while spring (S2) and summer (VE) show the second. Example: clave
                 // "2015-2016" with S1 shows "AGOSTO - DICIEMBRE 2015", and with S2 shows "ENERO -
-                // JUNIO 2016". Any other periodo yields "".
+                // JUNIO 2016". Any other periodo yields "" and is not listed.
                 string valor = dt.Rows[i]["periodo"].ToString() == "S1" ? "AGOSTO - DICIEMBRE " + dt.Rows[i]["clave_ciclo_escolar"].ToString().Split('-')[0]
                     + cadena + dt.Rows[i]["clave_ciclo_escolar"].ToString() + "~" + dt.Rows[i]["periodo"].ToString()
                     : dt.Rows[i]["periodo"].ToString() == "IV" ? "INVIERNO " + dt.Rows[i]["clave_ciclo_escolar"].ToString().Split('-')[0]
@@ -283,7 +283,7 @@ namespace ListadoGposInsc_NoInsc
                     : dt.Rows[i]["periodo"].ToString() == "VE" ? "VERANO " + dt.Rows[i]["clave_ciclo_escolar"].ToString().Split('-')[1]
                     + cadena + dt.Rows[i]["clave_ciclo_escolar"].ToString() + "~" + dt.Rows[i]["periodo"].ToString() : "";
 
-                comboBoxCicloEscolar.Items.Add(valor);
+                if (valor != "") comboBoxCicloEscolar.Items.Add(valor);
 
                 // Only consecutive repeats are skipped, so each year appears once only if the
                 // query returns rows grouped by clave_ciclo_escolar.
@@ -486,8 +486,11 @@ namespace ListadoGposInsc_NoInsc
 
             // The pseudo-keys widen the career to "%" and choose levels. TOD. takes L, E, M and D.
             // LIC. takes only L. POS. takes E, M and D. TEC. puts "T" in the gradoL slot. Slots
-            // set to " " take no level. Choosing a real career leaves the levels from the previous
-            // selection unchanged.
+            // set to " " take no level. A real career takes all four levels, as at start.
+            g_parametros.gradoL = "L";
+            g_parametros.gradoE = "E";
+            g_parametros.gradoM = "M";
+            g_parametros.gradoD = "D";
             if (g_parametros.carrera == "TOD.")
             {
                 g_parametros.gradoL = "L";

@@ -17,6 +17,7 @@ namespace ListadoGposInsc_NoInsc.Tests
         {
             using (FormListadoGposInsc_NoInsc f = Abre())
             {
+                // The data's 2016-2017 S3 term has no description and is not offered.
                 Assert.Equal(new[] { "AGOSTO - DICIEMBRE 2016", "ENERO - JUNIO 2017", "AGOSTO - DICIEMBRE 2015", "ENERO - JUNIO 2016" },
                              Visibles(Control<ComboBox>(f, "comboBoxCicloEscolar")));
                 Assert.Equal(new[] { "2016-2017", "2015-2016" }, Visibles(Control<ComboBox>(f, "comboBoxCicloEscolarCompleto")));

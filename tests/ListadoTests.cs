@@ -50,6 +50,13 @@ namespace ListadoGposInsc_NoInsc.Tests
                 Control<RadioButton>(f, "radioButtonNoinscritos").Checked = true;
                 GeneraReporte(f);
                 Assert.Equal(new[] { "301A" }, Grupos(f));
+
+                // By subject, a group outside the range adds nothing to its subject's totals.
+                Elige(f, "comboBoxCicloEscolar", "ENERO - JUNIO 2017");
+                Control<CheckBox>(f, "checkBoxPorMaterias").Checked = true;
+                GeneraReporte(f);
+                string[] materia101 = Filas(Control<DataGridView>(f, "dataGridViewPorMateria"))[0];
+                Assert.Equal(new[] { "1", "30", "0" }, materia101.Skip(5).Take(3));
             }
         }
 
@@ -58,6 +65,13 @@ namespace ListadoGposInsc_NoInsc.Tests
         {
             using (FormListadoGposInsc_NoInsc f = AbreEnPeriodo())
             {
+                Elige(f, "comboBoxCarrera", "TODAS LAS CARRERAS DE POSGRADO");
+                GeneraReporte(f);
+                Assert.Equal(new[] { "501A" }, Grupos(f));
+                Elige(f, "comboBoxCarrera", "INGENIERIA EN COMPUTACION");
+                GeneraReporte(f);
+                Assert.Equal(new[] { "101A", "101B" }, Grupos(f));
+
                 Elige(f, "comboBoxCarrera", "TECNICO");
                 GeneraReporte(f);
                 Assert.Equal(new[] { "110T1" }, Grupos(f));

@@ -39,7 +39,7 @@ TRUNCATE dbo.Facultad, dbo.CiclosEscolares, dbo.Carreras, dbo.Areas, dbo.Departa
 
 INSERT INTO dbo.Facultad VALUES ('24', 'FACULTAD DE INGENIERIA', 2, decode('89504e47', 'hex'));
 
-INSERT INTO dbo.CiclosEscolares VALUES ('2015-2016', 'S1'), ('2015-2016', 'S2'), ('2016-2017', 'S1'), ('2016-2017', 'S2');
+INSERT INTO dbo.CiclosEscolares VALUES ('2015-2016', 'S1'), ('2015-2016', 'S2'), ('2016-2017', 'S1'), ('2016-2017', 'S2'), ('2016-2017', 'S3');
 
 INSERT INTO dbo.Carreras VALUES
     ('ICO', 'INGENIERIA EN COMPUTACION', 'ICO', 'L'),
@@ -85,7 +85,8 @@ INSERT INTO dbo.ProfesoresMateriasHorario (clave_ciclo_escolar, periodo, clave_m
     ('2015-2016', 'S1', 201, 'A',  1003, 'ICO', 3, 'MA', '13', '15', 'B2', 20, 'P1'),
     ('2015-2016', 'S2', 102, 'A',  1001, 'ICO', 1, 'LU', '7',  '9',  'A1', 30, 'P4'),
     ('2015-2016', 'S2', 101, 'C',  1002, 'ICO', 1, 'MI', '11', '13', 'C3', 30, 'P4'),
-    ('2016-2017', 'S2', 101, 'A',  1001, 'ICO', 1, 'LU', '7',  '9',  'A1', 30, 'P1');
+    ('2016-2017', 'S2', 101, 'A',  1001, 'ICO', 1, 'LU', '7',  '9',  'A1', 30, 'P1'),
+    ('2016-2017', 'S2', 101, 'B',  1002, 'ICO', 1, 'MA', '7',  '9',  'C3', 35, 'P2');
 
 INSERT INTO dbo.Alumnos VALUES
     ('200001', 'LUIS', 'ANDRADE', 'BARRIOS'),
@@ -119,7 +120,8 @@ INSERT INTO dbo.AlumnosInscripciones (clave_unica, clave_ciclo_escolar, periodo,
     ('200001', '2015-2016', 'S2', 102, 'A',  1, 1, NULL),
     ('200002', '2015-2016', 'S2', 102, 'A',  1, 1, NULL),
     ('200006', '2015-2016', 'S2', 101, 'C',  1, 1, NULL),
-    ('200007', '2015-2016', 'S2', 101, 'C',  1, 1, NULL);
+    ('200007', '2015-2016', 'S2', 101, 'C',  1, 1, NULL),
+    ('200001', '2016-2017', 'S2', 101, 'B',  1, 1, NULL);
 
 INSERT INTO dbo.RevalidacionesTemporales (clave_unica, clave_ciclo_escolar, periodo,
     clave_materia_inscribir, clave_materia_revalidada) VALUES
