@@ -487,10 +487,6 @@ namespace ListadoGposInsc_NoInsc
             // The pseudo-keys widen the career to "%" and choose levels. TOD. takes L, E, M and D.
             // LIC. takes only L. POS. takes E, M and D. TEC. puts "T" in the gradoL slot. Slots
             // set to " " take no level. A real career takes all four levels, as at start.
-            g_parametros.gradoL = "L";
-            g_parametros.gradoE = "E";
-            g_parametros.gradoM = "M";
-            g_parametros.gradoD = "D";
             if (g_parametros.carrera == "TOD.")
             {
                 g_parametros.gradoL = "L";
@@ -523,6 +519,13 @@ namespace ListadoGposInsc_NoInsc
                 g_parametros.gradoD = " ";
                 g_parametros.carrera = "%";
             }            
+            else
+            {
+                g_parametros.gradoL = "L";
+                g_parametros.gradoE = "E";
+                g_parametros.gradoM = "M";
+                g_parametros.gradoD = "D";
+            }
         }
 
         private System.ComponentModel.IContainer components = null;
