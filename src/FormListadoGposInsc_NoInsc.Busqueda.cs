@@ -271,7 +271,7 @@ namespace ListadoGposInsc_NoInsc
                 // once the user pauses. The search mode is stored for the tick handler and for the
                 // selection handlers that write back to the right box.
                 timerDibujaBusqueda.Start();
-                g_opcionBusquerda = OpcionBusqueda.Materia;
+                g_opcionBusqueda = OpcionBusqueda.Materia;
             }
         }
         private void textBoxMateria_TextChanged(object sender, EventArgs e)
@@ -308,7 +308,7 @@ namespace ListadoGposInsc_NoInsc
             else
             {
                 timerDibujaBusqueda.Start();
-                g_opcionBusquerda = OpcionBusqueda.Profesor;
+                g_opcionBusqueda = OpcionBusqueda.Profesor;
             }
         }
 
@@ -317,7 +317,7 @@ namespace ListadoGposInsc_NoInsc
             // The timer is stopped first so it works as a one-shot delay and a slow query can't be
             // re-entered by another tick.
             timerDibujaBusqueda.Stop();
-            dibujaBusqueda(g_opcionBusquerda);
+            dibujaBusqueda(g_opcionBusqueda);
         }
         private int dibujaBusqueda(OpcionBusqueda opcion)
         {
@@ -388,7 +388,7 @@ namespace ListadoGposInsc_NoInsc
         {
             limpiaReporte();
         }
-        private void tomaParemetrosBusqueda()
+        private void tomaParametrosBusqueda()
         {
             if (textBoxProfesor.Text.ToString().Trim() != "")
             {
@@ -485,7 +485,7 @@ namespace ListadoGposInsc_NoInsc
             // the blocking query and report generation run here.
             timerBuscaGrupos.Stop();
 
-            tomaParemetrosBusqueda();
+            tomaParametrosBusqueda();
             generaReporte();
             pictureBoxEspera.Visible = false;
         }
@@ -495,7 +495,7 @@ namespace ListadoGposInsc_NoInsc
             // itself while the suggestions are being added, before the row has its text.
             if (dataGridViewOpcionesBusqueda.Focused)
             {
-                if (g_opcionBusquerda == OpcionBusqueda.Materia)
+                if (g_opcionBusqueda == OpcionBusqueda.Materia)
                 {
                     if (dataGridViewOpcionesBusqueda.SelectedRows.Count > 0)
                     {
@@ -514,7 +514,7 @@ namespace ListadoGposInsc_NoInsc
         private void dataGridViewOpcionesBusqueda_Enter(object sender, EventArgs e)
         {
             renglonSeleccionado(true);
-            if (g_opcionBusquerda == OpcionBusqueda.Materia)
+            if (g_opcionBusqueda == OpcionBusqueda.Materia)
             {
                 if (dataGridViewOpcionesBusqueda.SelectedRows.Count > 0)
                 {
@@ -543,14 +543,14 @@ namespace ListadoGposInsc_NoInsc
                     {
                         // Up on the first row, or Enter, returns focus to the text box that opened
                         // the list and hides it.
-                        if (g_opcionBusquerda == OpcionBusqueda.Materia) textBoxMateria.Focus(); else textBoxProfesor.Focus();
+                        if (g_opcionBusqueda == OpcionBusqueda.Materia) textBoxMateria.Focus(); else textBoxProfesor.Focus();
                         dataGridViewOpcionesBusqueda.Visible = false;
                     }
                 }
             }
             else if (e.KeyCode == Keys.Enter)
             {
-                if (g_opcionBusquerda == OpcionBusqueda.Materia) textBoxMateria.Focus(); else textBoxProfesor.Focus();
+                if (g_opcionBusqueda == OpcionBusqueda.Materia) textBoxMateria.Focus(); else textBoxProfesor.Focus();
                 dataGridViewOpcionesBusqueda.Visible = false;
             }
             else if (e.KeyCode == Keys.Escape)
@@ -560,7 +560,7 @@ namespace ListadoGposInsc_NoInsc
         }
         private void dataGridViewOpcionesBusqueda_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (g_opcionBusquerda == OpcionBusqueda.Materia)
+            if (g_opcionBusqueda == OpcionBusqueda.Materia)
             {
                 textBoxMateria.Text = dataGridViewOpcionesBusqueda.Rows[e.RowIndex].Cells[0].Value.ToString();
             }

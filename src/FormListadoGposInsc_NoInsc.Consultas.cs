@@ -21,10 +21,10 @@ namespace ListadoGposInsc_NoInsc
             limpiaReporte();
             if (radioButtonInscritos.Checked)
             {
-                // Enrolled means at least one student; the upper bound MAX_ALUMNNOS stands for no
+                // Enrolled means at least one student; the upper bound MAX_ALUMNOS stands for no
                 // limit.
                 g_parametros.min_inscritos = 1; //solo los q estan inscispcion normal
-                g_parametros.max_inscritos = MAX_ALUMNNOS;
+                g_parametros.max_inscritos = MAX_ALUMNOS;
                 muestraSoloPeriodo_o_Ciclos();
                 panelOrdenBusqueda.Visible = true;
             }
@@ -48,9 +48,9 @@ namespace ListadoGposInsc_NoInsc
             limpiaReporte();
             if (radioButtonTodos.Checked)
             {
-                // The range from 0 to MAX_ALUMNNOS covers groups both with and without students.
+                // The range from 0 to MAX_ALUMNOS covers groups both with and without students.
                 g_parametros.min_inscritos = 0;
-                g_parametros.max_inscritos = MAX_ALUMNNOS;
+                g_parametros.max_inscritos = MAX_ALUMNOS;
                 muestraSoloPeriodo_o_Ciclos();
                 panelOrdenBusqueda.Visible = true;
             }

@@ -154,7 +154,7 @@ namespace ListadoGposInsc_NoInsc
             this.timerDibujaBusqueda = new System.Windows.Forms.Timer(this.components);
             this.timerBuscaGrupos = new System.Windows.Forms.Timer(this.components);
             this.timerTipoExamen = new System.Windows.Forms.Timer(this.components);
-            this.timerConfiguraRepostesNumerosActas = new System.Windows.Forms.Timer(this.components);
+            this.timerConfiguraReportesNumerosActas = new System.Windows.Forms.Timer(this.components);
             this.timerActualizaCicloEscolarCompleto = new System.Windows.Forms.Timer(this.components);
             this.escolarDataSet = new ListadoGposInsc_NoInsc.escolarDataSet();
             this.escolarDataSet1 = new ListadoGposInsc_NoInsc.escolarDataSet();
@@ -1255,10 +1255,10 @@ namespace ListadoGposInsc_NoInsc
             this.timerTipoExamen.Interval = 10;
             this.timerTipoExamen.Tick += new System.EventHandler(this.timerTipoExamen_Tick);
             // 
-            // timerConfiguraRepostesNumerosActas
+            // timerConfiguraReportesNumerosActas
             // 
-            this.timerConfiguraRepostesNumerosActas.Interval = 10;
-            this.timerConfiguraRepostesNumerosActas.Tick += new System.EventHandler(this.timerConfiguraRepostesNumerosActas_Tick);
+            this.timerConfiguraReportesNumerosActas.Interval = 10;
+            this.timerConfiguraReportesNumerosActas.Tick += new System.EventHandler(this.timerConfiguraReportesNumerosActas_Tick);
             // 
             // timerActualizaCicloEscolarCompleto
             // 

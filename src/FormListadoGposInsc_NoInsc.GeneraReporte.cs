@@ -226,7 +226,7 @@ namespace ListadoGposInsc_NoInsc
                     // from this field.
                     _TIPO_EXAMEN = clave_tipo_examen;
                     
-                    timerConfiguraRepostesNumerosActas.Start();
+                    timerConfiguraReportesNumerosActas.Start();
                 }
 
                 // The cycle text is taken from before its first '~'.
@@ -492,12 +492,12 @@ namespace ListadoGposInsc_NoInsc
                     limpiaGrids();
                 }
                 int s_n_inscritos_t = 0;
-                int s_n_tareas_asignadas_t = 0;
-                int s_s_n_aprovados_ord_t = 0;
-                int s_s_n_aprovados_ext_t = 0;
-                int s_s_n_aprovados_tit_t = 0;
+                int s_total_aprobados_t = 0;
+                int s_n_aprobados_ord_t = 0;
+                int s_n_aprobados_ext_t = 0;
+                int s_n_aprobados_tit_t = 0;
                 int s_capacidad = 0;
-                int num_materias = 0;
+                int num_grupos = 0;
 
                 for (int i = 0, j = 1; i < t_1.Rows.Count; i++)
                 {
@@ -532,9 +532,9 @@ namespace ListadoGposInsc_NoInsc
                             else if (t_4.Rows[f]["clave_tipo_examen"].ToString().Trim() == "3")
                                 tit = t_4.Rows[f]["n_aprobados"].ToString().Trim();
                         }
-                        // Tasks assigned means the passes summed over ordinario, extraordinario
-                        // and título, for example 10 + 3 + 1 = 14.
-                        string n_tareas_asignadas = (Convert.ToInt32(ord) + Convert.ToInt32(ext) + Convert.ToInt32(tit)).ToString();
+                        // The total of passes is summed over ordinario, extraordinario and
+                        // título, for example 10 + 3 + 1 = 14.
+                        string total_aprobados = (Convert.ToInt32(ord) + Convert.ToInt32(ext) + Convert.ToInt32(tit)).ToString();
 
 
                         string cve_materia_a_mostrar = t_1.Rows[i]["clave_materia"].ToString();
@@ -556,8 +556,8 @@ namespace ListadoGposInsc_NoInsc
                         
                         string horario_dias = "";
                         string horario_horas = "";
-                        string horario_horas_inicio_forrmateado = "";
-                        string horario_horas_final_forrmateado = "";
+                        string horario_horas_inicio_formateado = "";
+                        string horario_horas_final_formateado = "";
                         string horario_salones = "";
                         string horario_capacidad = "";
 
@@ -581,18 +581,18 @@ namespace ListadoGposInsc_NoInsc
                         }
 
                         // These are seeded with the block's first group rather than added, because
-                        // the totals are rebuilt for each block. Only the four pass and task
-                        // totals are zeroed after a row is written; the enrolment total, capacity
-                        // and group count get overwritten here.
+                        // the totals are rebuilt for each block. Only the four pass totals are
+                        // zeroed after a row is written; the enrolment total, capacity and group
+                        // count get overwritten here.
                         s_n_inscritos_t = n_inscritos;
-                        s_n_tareas_asignadas_t = Convert.ToInt32(n_tareas_asignadas);
+                        s_total_aprobados_t = Convert.ToInt32(total_aprobados);
 
-                        s_s_n_aprovados_ord_t = Convert.ToInt32(ord);
-                        s_s_n_aprovados_ext_t = Convert.ToInt32(ext);
-                        s_s_n_aprovados_tit_t = Convert.ToInt32(tit);
+                        s_n_aprobados_ord_t = Convert.ToInt32(ord);
+                        s_n_aprobados_ext_t = Convert.ToInt32(ext);
+                        s_n_aprobados_tit_t = Convert.ToInt32(tit);
 
                         s_capacidad = Convert.ToInt32(t_1.Rows[i]["capacidad"].ToString());
-                        num_materias = 1;
+                        num_grupos = 1;
                         
                         // Rows arrive sorted by materia, grupo and profesor, so rows of one group,
                         // or of one materia when POR_MATERIA is set, sit next to each other. This
@@ -643,17 +643,17 @@ namespace ListadoGposInsc_NoInsc
                                             else if (t_4.Rows[f]["clave_tipo_examen"].ToString().Trim() == "3")
                                                 tit = t_4.Rows[f]["n_aprobados"].ToString().Trim();
                                         }
-                                        n_tareas_asignadas = (Convert.ToInt32(ord) + Convert.ToInt32(ext) + Convert.ToInt32(tit)).ToString();
+                                        total_aprobados = (Convert.ToInt32(ord) + Convert.ToInt32(ext) + Convert.ToInt32(tit)).ToString();
 
                                         s_n_inscritos_t += n_inscritos;
-                                        s_n_tareas_asignadas_t += Convert.ToInt32(n_tareas_asignadas);
+                                        s_total_aprobados_t += Convert.ToInt32(total_aprobados);
 
-                                        s_s_n_aprovados_ord_t += Convert.ToInt32(ord);
-                                        s_s_n_aprovados_ext_t += Convert.ToInt32(ext);
-                                        s_s_n_aprovados_tit_t += Convert.ToInt32(tit);
+                                        s_n_aprobados_ord_t += Convert.ToInt32(ord);
+                                        s_n_aprobados_ext_t += Convert.ToInt32(ext);
+                                        s_n_aprobados_tit_t += Convert.ToInt32(tit);
 
                                         s_capacidad += Convert.ToInt32(t_1.Rows[i]["capacidad"].ToString());
-                                        num_materias++;
+                                        num_grupos++;
                                     }
                                 }
                             }
@@ -700,7 +700,7 @@ namespace ListadoGposInsc_NoInsc
                                 horario_horas = s.HORAS == null ? "" : s.HORAS.Trim();
                                 horario_salones = s.SALONES == null ? "" : s.SALONES.Trim();
 
-                                ajustaFormatoHorario(s_capacidad_a_mostrar, horario_horas, horario_salones, ref horario_horas_inicio_forrmateado, ref horario_horas_final_forrmateado, ref horario_capacidad);
+                                ajustaFormatoHorario(s_capacidad_a_mostrar, horario_horas, horario_salones, ref horario_horas_inicio_formateado, ref horario_horas_final_formateado, ref horario_capacidad);
 
 
                             }
@@ -710,10 +710,10 @@ namespace ListadoGposInsc_NoInsc
                         if (POR_MATERIA)
                         {
                             n_inscritos = s_n_inscritos_t;
-                            n_tareas_asignadas = s_n_tareas_asignadas_t.ToString();
-                            ord = s_s_n_aprovados_ord_t.ToString();
-                            ext = s_s_n_aprovados_ext_t.ToString();
-                            tit = s_s_n_aprovados_tit_t.ToString();
+                            total_aprobados = s_total_aprobados_t.ToString();
+                            ord = s_n_aprobados_ord_t.ToString();
+                            ext = s_n_aprobados_ext_t.ToString();
+                            tit = s_n_aprobados_tit_t.ToString();
                         }
 
 
@@ -735,16 +735,16 @@ namespace ListadoGposInsc_NoInsc
                             horario_capacidad = s_capacidad.ToString();
                             // In POR_MATERIA mode the group column holds the number of groups
                             // merged into this materia, and capacity holds their summed capacity.
-                            cve_grupo_a_mostrar = num_materias.ToString();
+                            cve_grupo_a_mostrar = num_grupos.ToString();
                         }
 
                         if (MODO_DE_MOSTRAR_EL_REPORTE == "IMPRESO")
                         {
                             listaTotalesGruposInscritosImpresoTableAdapter.Agrega(j, cve_materia_a_mostrar, cve_grupo_a_mostrar, t_1.Rows[i]["clave_habitat"].ToString(), t_1.Rows[i]["materia"].ToString()
-                                                                                    , horario_dias, horario_horas_inicio_forrmateado, horario_horas_final_forrmateado, horario_salones, horario_capacidad, n_inscritos.ToString(), paquete
+                                                                                    , horario_dias, horario_horas_inicio_formateado, horario_horas_final_formateado, horario_salones, horario_capacidad, n_inscritos.ToString(), paquete
                                                                                     , t_1.Rows[i]["clave_ciclo_escolar"].ToString(), t_1.Rows[i]["periodo"].ToString(), t_1.Rows[i]["clave_grado"].ToString()
                                                                                     , t_1.Rows[i]["desc_ciclo_escolar"].ToString() , t_1.Rows[i]["clave_area"].ToString(), t_1.Rows[i]["clave_departamento"].ToString()
-                                                                                    , profesor_nombre , profesor_apellido_paterno, profesor_apellido_materno, "1", n_tareas_asignadas, ord, ext, tit
+                                                                                    , profesor_nombre , profesor_apellido_paterno, profesor_apellido_materno, "1", total_aprobados, ord, ext, tit
                                                                                     , nombrecorto_carrera_a_mostrar, nivel_a_mostrar, g_parametros.orden1, g_parametros.orden2, g_parametros.orden3, g_parametros.orden4
                                                                                     , g_parametros.orden5, g_parametros.orden6,"", "","","");
                         }
@@ -758,22 +758,22 @@ namespace ListadoGposInsc_NoInsc
                                 // lines: the schedule lines, or the subject and teacher text at
                                 // roughly 28 characters per line, capped at 3. That comes to 15 px
                                 // per line.
-                                int lineas_cie = horario_dias.Split('\r').Length;
-                                string area_materia = t_1.Rows[i]["materia"].ToString();
-                                string pr_a_m = profesor_apellido_paterno + " " + profesor_apellido_materno + " " + profesor_nombre;
-                                int lineas_am =
-                                    area_materia.Length <= 28 ? 1 :
-                                    area_materia.Length <= 56 ? 2 :
+                                int lineas_horario = horario_dias.Split('\r').Length;
+                                string nombre_materia = t_1.Rows[i]["materia"].ToString();
+                                string nombre_profesor = profesor_apellido_paterno + " " + profesor_apellido_materno + " " + profesor_nombre;
+                                int lineas_materia =
+                                    nombre_materia.Length <= 28 ? 1 :
+                                    nombre_materia.Length <= 56 ? 2 :
                                     3;
-                                int lineas_pr =
-                                    pr_a_m.Length <= 28 ? 1 :
-                                    pr_a_m.Length <= 56 ? 2 :
+                                int lineas_profesor =
+                                    nombre_profesor.Length <= 28 ? 1 :
+                                    nombre_profesor.Length <= 56 ? 2 :
                                     3;
 
                                 int lineas_final =
-                                    lineas_cie >= lineas_am && lineas_cie >= lineas_pr ? lineas_cie :
-                                    lineas_am >= lineas_cie && lineas_am >= lineas_pr ? lineas_am :
-                                    lineas_pr >= lineas_cie && lineas_pr >= lineas_am ? lineas_pr :
+                                    lineas_horario >= lineas_materia && lineas_horario >= lineas_profesor ? lineas_horario :
+                                    lineas_materia >= lineas_horario && lineas_materia >= lineas_profesor ? lineas_materia :
+                                    lineas_profesor >= lineas_horario && lineas_profesor >= lineas_materia ? lineas_profesor :
                                     1;
 
                                 fila.Height = lineas_final * 15;
@@ -783,21 +783,21 @@ namespace ListadoGposInsc_NoInsc
                                 dataGridViewListadoGposInscritos.Rows[j - 1].Cells[2].Value = cve_materia_a_mostrar;
                                 dataGridViewListadoGposInscritos.Rows[j - 1].Cells[3].Value = cve_grupo_a_mostrar;
                                 dataGridViewListadoGposInscritos.Rows[j - 1].Cells[4].Value = t_1.Rows[i]["clave_habitat"].ToString();
-                                dataGridViewListadoGposInscritos.Rows[j - 1].Cells[5].Value = area_materia;
-                                dataGridViewListadoGposInscritos.Rows[j - 1].Cells[6].Value = pr_a_m;
+                                dataGridViewListadoGposInscritos.Rows[j - 1].Cells[5].Value = nombre_materia;
+                                dataGridViewListadoGposInscritos.Rows[j - 1].Cells[6].Value = nombre_profesor;
                                 dataGridViewListadoGposInscritos.Rows[j - 1].Cells[7].Value = horario_dias;
-                                dataGridViewListadoGposInscritos.Rows[j - 1].Cells[8].Value = horario_horas_inicio_forrmateado;
-                                dataGridViewListadoGposInscritos.Rows[j - 1].Cells[9].Value = horario_horas_final_forrmateado;
+                                dataGridViewListadoGposInscritos.Rows[j - 1].Cells[8].Value = horario_horas_inicio_formateado;
+                                dataGridViewListadoGposInscritos.Rows[j - 1].Cells[9].Value = horario_horas_final_formateado;
                                 dataGridViewListadoGposInscritos.Rows[j - 1].Cells[10].Value = horario_salones;
                                 dataGridViewListadoGposInscritos.Rows[j - 1].Cells[11].Value = horario_capacidad;
                                 dataGridViewListadoGposInscritos.Rows[j - 1].Cells[12].Value = paquete;
                                 dataGridViewListadoGposInscritos.Rows[j - 1].Cells[13].Value = n_inscritos.ToString();
-                                dataGridViewListadoGposInscritos.Rows[j - 1].Cells[14].Value = n_tareas_asignadas;
+                                dataGridViewListadoGposInscritos.Rows[j - 1].Cells[14].Value = total_aprobados;
                                 dataGridViewListadoGposInscritos.Rows[j - 1].Cells[15].Value = ord;
                                 dataGridViewListadoGposInscritos.Rows[j - 1].Cells[16].Value = ext;
                                 dataGridViewListadoGposInscritos.Rows[j - 1].Cells[17].Value = tit;
 
-                                int nt = Convert.ToInt32(n_tareas_asignadas);
+                                int nt = Convert.ToInt32(total_aprobados);
                                 // The pass percentage is shown to one decimal place, for example
                                 // 14 / 30 × 100 = 46.7. With zero enrolled the cell is left blank
                                 // so nothing is divided by zero.
@@ -818,12 +818,12 @@ namespace ListadoGposInsc_NoInsc
                                 dataGridViewPorMateria.Rows[j - 1].Cells[5].Value = cve_grupo_a_mostrar;
                                 dataGridViewPorMateria.Rows[j - 1].Cells[6].Value = horario_capacidad;
                                 dataGridViewPorMateria.Rows[j - 1].Cells[7].Value = n_inscritos.ToString();
-                                dataGridViewPorMateria.Rows[j - 1].Cells[8].Value = n_tareas_asignadas;
+                                dataGridViewPorMateria.Rows[j - 1].Cells[8].Value = total_aprobados;
                                 dataGridViewPorMateria.Rows[j - 1].Cells[9].Value = ord;
                                 dataGridViewPorMateria.Rows[j - 1].Cells[10].Value = ext;
                                 dataGridViewPorMateria.Rows[j - 1].Cells[11].Value = tit;
 
-                                int nt = Convert.ToInt32(n_tareas_asignadas);
+                                int nt = Convert.ToInt32(total_aprobados);
                                 // POR_MATERIA uses the same percentage rule, but over the materia
                                 // totals, for example 20 / 55 × 100 = 36.4.
                                 dataGridViewPorMateria.Rows[j - 1].Cells[12].Value = n_inscritos == 0 ? " " : nt == 0 ? "0" : Math.Round((((decimal)nt) / ((decimal)n_inscritos) * 100m), 1).ToString();
@@ -833,10 +833,10 @@ namespace ListadoGposInsc_NoInsc
                         }
 
                         j++;
-                        s_s_n_aprovados_ord_t = 0;
-                        s_s_n_aprovados_ext_t = 0;
-                        s_s_n_aprovados_tit_t = 0;
-                        s_n_tareas_asignadas_t = 0;
+                        s_n_aprobados_ord_t = 0;
+                        s_n_aprobados_ext_t = 0;
+                        s_n_aprobados_tit_t = 0;
+                        s_total_aprobados_t = 0;
                     }
                 }
 

@@ -179,11 +179,11 @@ namespace ListadoGposInsc_NoInsc
 
         /*_____________________________________________*/    
 
-        private void timerConfiguraRepostesNumerosActas_Tick(object sender, EventArgs e)
+        private void timerConfiguraReportesNumerosActas_Tick(object sender, EventArgs e)
         {
             // The timer is stopped first so the tick runs once. The flag keeps the viewer setup
             // from being repeated if the timer is started again.
-            timerConfiguraRepostesNumerosActas.Stop();
+            timerConfiguraReportesNumerosActas.Stop();
 
             if (!G_CONFIGURADO_reportViewerACTAS)
             {

@@ -16,7 +16,7 @@ namespace ListadoGposInsc_NoInsc
         /// Upper bound for enrolled students per group; it becomes the default max_inscritos, so
         /// with min 0 every group passes the count filter.
         /// </summary>
-        int MAX_ALUMNNOS = 1000;
+        int MAX_ALUMNOS = 1000;
         /// <summary>
         /// Combo items are built as "visible text" + SEPARADOR + "key". The long run of spaces
         /// pushes the key past the visible width of the combo, and the '~' marks where the key
@@ -59,7 +59,7 @@ namespace ListadoGposInsc_NoInsc
 
         enum OpcionBusqueda { Nada, Carrera, Materia, Paquete, Profesor };
 
-        OpcionBusqueda g_opcionBusquerda = OpcionBusqueda.Materia;
+        OpcionBusqueda g_opcionBusqueda = OpcionBusqueda.Materia;
 
         bool G_CONFIGURADO_reportViewerListadoGposInscritos = false;
         bool G_CONFIGURADO_reportViewerFaltanCalifs = false;
@@ -218,7 +218,7 @@ namespace ListadoGposInsc_NoInsc
 
         /// <summary>
         /// Resets the parameters so they match everything: all careers, teachers, subjects, areas
-        /// and departments ("%"), all four degree levels, and 0 to MAX_ALUMNNOS enrolled students.
+        /// and departments ("%"), all four degree levels, and 0 to MAX_ALUMNOS enrolled students.
         /// The period is left empty until a period is chosen.
         /// </summary>
         private void inicializaParametrosDelReporte()
@@ -227,7 +227,7 @@ namespace ListadoGposInsc_NoInsc
             g_parametros.clave_ciclo_escolar = "";
             g_parametros.periodo = "";
             g_parametros.min_inscritos = 0;
-            g_parametros.max_inscritos = MAX_ALUMNNOS;
+            g_parametros.max_inscritos = MAX_ALUMNOS;
             g_parametros.carrera = "%";
             g_parametros.rpe_profesor = "%";
             g_parametros.materia = "%";
@@ -640,7 +640,7 @@ namespace ListadoGposInsc_NoInsc
         private System.Windows.Forms.TextBox textBoxOrden5;
         private System.Windows.Forms.ComboBox comboBoxOrden5;
         private System.Windows.Forms.Button buttonOrden5;
-        private System.Windows.Forms.Timer timerConfiguraRepostesNumerosActas;
+        private System.Windows.Forms.Timer timerConfiguraReportesNumerosActas;
         private System.Windows.Forms.BindingSource facultadBindingSource;
         private ListadoGposInsc_NoInsc.escolarDataSetTableAdapters.FacultadTableAdapter facultadTableAdapter;
         private System.Windows.Forms.DataGridViewTextBoxColumn No;

@@ -21,7 +21,7 @@ namespace ListadoGposInsc_NoInsc.Tests
                 Assert.DoesNotContain("Profesor", Control<ComboBox>(f, "comboBoxOrden3").Items.Cast<string>());
                 Assert.False(Control<Panel>(f, "panelOrden4").Visible);
 
-                Llama(f, "tomaParemetrosBusqueda");
+                Llama(f, "tomaParametrosBusqueda");
                 Assert.Equal("materia DESC , profesor_apellido_paterno ASC  , profesor_apellido_materno ASC  , profesor_nombre ASC  , ",
                              Llama(f, "estableceOrdenGrupos"));
 
