@@ -59,7 +59,7 @@ namespace ListadoGposInsc_NoInsc
                                           ref string hora_final_tmp,
                                           ref string capacidad_tmp)
         {
-            if (IsNullOrWhiteSpace(horas_tmp) || IsNullOrWhiteSpace(clave_salon_tmp)) return;
+            if (string.IsNullOrWhiteSpace(horas_tmp) || string.IsNullOrWhiteSpace(clave_salon_tmp)) return;
             // Line breaks become '~' before splitting, so each line of the hours cell lines up by
             // index with the same line of the rooms cell.
             string[] clave_salon = clave_salon_tmp.Replace("\r\n","~").Split('~');
@@ -67,7 +67,7 @@ namespace ListadoGposInsc_NoInsc
 
             for (int i = 0; i < horas.Length; i++)
             {
-                if (IsNullOrWhiteSpace(horas[i])) continue;
+                if (string.IsNullOrWhiteSpace(horas[i])) continue;
                 string[] hora_tmp = horas[i].Split('-');
                 string hora_in = hora_tmp.Length > 0 ? hora_tmp[0].Trim() : "";
                 string hora_fin = hora_tmp.Length > 1 ? hora_tmp[1].Trim() : "";
@@ -91,7 +91,7 @@ namespace ListadoGposInsc_NoInsc
         }
         private string obtenCapacidadSalon(string clave_salon, string cap_x_salon)
         {
-            if (IsNullOrWhiteSpace(clave_salon) || IsNullOrWhiteSpace(cap_x_salon)) return "0";
+            if (string.IsNullOrWhiteSpace(clave_salon) || string.IsNullOrWhiteSpace(cap_x_salon)) return "0";
             // cap_x_salon is a list of "room~capacity" pairs separated by '⌂'. The first pair
             // whose room matches is used, and its capacity is returned untrimmed.
             string[] cap_x_salon_parts = cap_x_salon.Split('⌂');
@@ -112,10 +112,6 @@ namespace ListadoGposInsc_NoInsc
             if (row == null || row.Table == null || !row.Table.Columns.Contains(columna) || row.IsNull(columna)) return "";
             return row[columna].ToString().Trim();
         }
-        private bool IsNullOrWhiteSpace(string valor)
-        {
-            return valor == null || valor.Trim() == "";
-        }
         private string[] separaTokensHorario(string valor)
         {
             if (valor == null) return new string[0];
@@ -123,7 +119,7 @@ namespace ListadoGposInsc_NoInsc
         }
         private bool tieneFormatoHoraValido(string valor)
         {
-            if (IsNullOrWhiteSpace(valor)) return false;
+            if (string.IsNullOrWhiteSpace(valor)) return false;
             string[] tmp = valor.Split('-');
             if (tmp.Length < 2) return false;
 
@@ -153,8 +149,8 @@ namespace ListadoGposInsc_NoInsc
 
             for (int i = 0; i < dias_tmp.Length; i++)
             {
-                if (IsNullOrWhiteSpace(dias_tmp[i]) ||
-                    IsNullOrWhiteSpace(salones_tmp[i]) ||
+                if (string.IsNullOrWhiteSpace(dias_tmp[i]) ||
+                    string.IsNullOrWhiteSpace(salones_tmp[i]) ||
                     !tieneFormatoHoraValido(horas_tmp[i])) return false;
             }
 
@@ -324,7 +320,7 @@ namespace ListadoGposInsc_NoInsc
             DataTable tabla = new DataTable();
             if (opcion == OpcionBusqueda.Materia)
             {
-                string cadena = textBoxMateria.Text.ToString().Trim();
+                string cadena = textBoxMateria.Text.Trim();
                 if (cadena == "")
                 {
                     dataGridViewOpcionesBusqueda.Visible = false;
@@ -339,7 +335,7 @@ namespace ListadoGposInsc_NoInsc
             {
                 // Spaces become '%' so a partial name like "lopez ju" still matches across the
                 // name parts in a LIKE pattern.
-                string cadena = textBoxProfesor.Text.ToString().Trim().Replace(' ', '%');
+                string cadena = textBoxProfesor.Text.Trim().Replace(' ', '%');
                 if (cadena == "")
                 {
                     dataGridViewOpcionesBusqueda.Visible = false;
@@ -373,8 +369,6 @@ namespace ListadoGposInsc_NoInsc
                         regs_a_mostrar = tabla.Rows[i]["materia"].ToString();
                     else
                         regs_a_mostrar = tabla.Rows[i]["apellido_paterno"].ToString() + " " + tabla.Rows[i]["apellido_materno"].ToString() + " " + tabla.Rows[i]["nombre"].ToString();
-                    DataGridViewRow NuevoRegistro = new DataGridViewRow();
-                    NuevoRegistro.Height = 23;
                     dataGridViewOpcionesBusqueda.Rows.Add();
                     dataGridViewOpcionesBusqueda.Rows[i].Cells[0].Value = regs_a_mostrar;
                 }
@@ -390,11 +384,11 @@ namespace ListadoGposInsc_NoInsc
         }
         private void tomaParametrosBusqueda()
         {
-            if (textBoxProfesor.Text.ToString().Trim() != "")
+            if (textBoxProfesor.Text.Trim() != "")
             {
                 // Only the first matching teacher is used. When none matches, the box is emptied
                 // and '%' is sent, so the search covers every teacher instead of failing.
-                DataTable tabla = opcionesProfesoresTableAdapter.GetData(textBoxProfesor.Text.ToString().Trim().Replace(" ", "%"));
+                DataTable tabla = opcionesProfesoresTableAdapter.GetData(textBoxProfesor.Text.Trim().Replace(" ", "%"));
                 if (tabla.Rows.Count > 0)
                     g_parametros.rpe_profesor = tabla.Rows[0]["rpe_profesor"].ToString();
                 else
@@ -408,7 +402,7 @@ namespace ListadoGposInsc_NoInsc
 
             // The materia filter is wrapped in '%' and inner spaces become '%', so "calculo dif"
             // turns into "%calculo%dif%" for a LIKE match that allows words in between.
-            g_parametros.materia ="%"+ textBoxMateria.Text.ToString().Trim().Replace(" ", "%")+"%";
+            g_parametros.materia ="%"+ textBoxMateria.Text.Trim().Replace(" ", "%")+"%";
 
             if (panelOrdenBusqueda.Visible)
             {

@@ -392,7 +392,7 @@ namespace ListadoGposInsc_NoInsc
                 sp_name = "EntregaCalifs_FaltantesParciales";
                 // Partial exams are labeled "PARCIAL n"; the second word becomes the number. Text
                 // without a numeric second word throws here.
-                ex_tipo = Convert.ToInt32(comboBoxTipoDeExamen.Text.Split(' ')[1].ToString());
+                ex_tipo = Convert.ToInt32(comboBoxTipoDeExamen.Text.Split(' ')[1]);
             }
             else
             {

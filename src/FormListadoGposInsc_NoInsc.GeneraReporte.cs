@@ -75,7 +75,7 @@ namespace ListadoGposInsc_NoInsc
         {
             // The exam type is the combo box's index, so the item order in the combo box must
             // match the type codes used below.
-            decimal clave_tipo_examen = (decimal)comboBoxTipoDeExamen.SelectedIndex;
+            decimal clave_tipo_examen = comboBoxTipoDeExamen.SelectedIndex;
 
             DataTable t_1 = new DataTable();
 
@@ -222,8 +222,8 @@ namespace ListadoGposInsc_NoInsc
                 }
                 else
                 {
-                    // The printed layout is set up later by a timer, which reads the exam type
-                    // from this field.
+                    // The exam type is kept in this field, and the printed viewer is set up later
+                    // by a timer.
                     _TIPO_EXAMEN = clave_tipo_examen;
                     
                     timerConfiguraReportesNumerosActas.Start();
@@ -369,7 +369,7 @@ namespace ListadoGposInsc_NoInsc
                                 }
 
                                 listaTotalesGruposInscritosImpresoTableAdapter.Agrega(
-                                    Convert.ToInt64((j + 1).ToString()),
+                                    j + 1,
                                     t_1.Rows[i]["clave_materia"].ToString(),
                                     t_1.Rows[i]["clave_grupo"].ToString(),
                                     t_1.Rows[i]["clave_habitat"].ToString(),
@@ -801,7 +801,7 @@ namespace ListadoGposInsc_NoInsc
                                 // The pass percentage is shown to one decimal place, for example
                                 // 14 / 30 × 100 = 46.7. With zero enrolled the cell is left blank
                                 // so nothing is divided by zero.
-                                dataGridViewListadoGposInscritos.Rows[j - 1].Cells[18].Value = n_inscritos == 0 ? " " : nt == 0 ? "0" : Math.Round((((decimal)nt) / ((decimal)n_inscritos) * 100m), 1).ToString();
+                                dataGridViewListadoGposInscritos.Rows[j - 1].Cells[18].Value = n_inscritos == 0 ? " " : nt == 0 ? "0" : Math.Round((decimal)nt / n_inscritos * 100m, 1).ToString();
                                 dataGridViewListadoGposInscritos.Rows[j - 1].Cells[19].Value = area_a_mostrar;
                                 dataGridViewListadoGposInscritos.Rows[j - 1].Cells[20].Value = departamento_a_mostrar;
                             }
@@ -826,7 +826,7 @@ namespace ListadoGposInsc_NoInsc
                                 int nt = Convert.ToInt32(total_aprobados);
                                 // POR_MATERIA uses the same percentage rule, but over the materia
                                 // totals, for example 20 / 55 × 100 = 36.4.
-                                dataGridViewPorMateria.Rows[j - 1].Cells[12].Value = n_inscritos == 0 ? " " : nt == 0 ? "0" : Math.Round((((decimal)nt) / ((decimal)n_inscritos) * 100m), 1).ToString();
+                                dataGridViewPorMateria.Rows[j - 1].Cells[12].Value = n_inscritos == 0 ? " " : nt == 0 ? "0" : Math.Round((decimal)nt / n_inscritos * 100m, 1).ToString();
                                 dataGridViewPorMateria.Rows[j - 1].Cells[13].Value = area_a_mostrar;
                                 dataGridViewPorMateria.Rows[j - 1].Cells[14].Value = departamento_a_mostrar;
                             }

@@ -81,7 +81,7 @@ namespace ListadoGposInsc_NoInsc
         {
             CADENA_CONEXION = cadena_conexion;
             MODO_DE_MOSTRAR_EL_REPORTE = modo_de_mostrar_el_reporte;
-            GRUPO = grupo.ToString().Trim().ToUpper();
+            GRUPO = grupo.Trim().ToUpper();
 
             // InitializeComponent must run before cambiaCadenaConexion, because it creates the
             // table adapters whose connections are set there.
@@ -389,7 +389,7 @@ namespace ListadoGposInsc_NoInsc
             textBoxDepartamento.Text = "";
             comboBoxDepartamento.Items.Clear();
 
-            DataTable dt = departamentosTableAdapter.GetData(textBoxArea.Text.ToString().Split('~')[1]);
+            DataTable dt = departamentosTableAdapter.GetData(textBoxArea.Text.Split('~')[1]);
             comboBoxDepartamento.Items.Add("Todos" + SEPARADOR + "%");
             for (int i = 1; i < dt.Rows.Count; i++) comboBoxDepartamento.Items.Add(dt.Rows[i]["nombre"].ToString() + SEPARADOR + dt.Rows[i]["clave_departamento"].ToString());
 
@@ -404,8 +404,8 @@ namespace ListadoGposInsc_NoInsc
         {
             textBoxDepartamento.Text = comboBoxDepartamento.Text;
 
-            g_parametros.clave_area = textBoxArea.Text.ToString().Split('~')[1];
-            g_parametros.clave_departamento = textBoxDepartamento.Text.ToString().Split('~')[1];
+            g_parametros.clave_area = textBoxArea.Text.Split('~')[1];
+            g_parametros.clave_departamento = textBoxDepartamento.Text.Split('~')[1];
 }
 
         /// <summary>
@@ -441,10 +441,10 @@ namespace ListadoGposInsc_NoInsc
             // The parts of "description~clave~periodo" are split into clave_ciclo_escolar and
             // periodo. The description is the text before the first '~', with the padding trimmed.
             textBoxCicloEscolar.Text = comboBoxCicloEscolar.Items[comboBoxCicloEscolar.SelectedIndex].ToString();
-            g_parametros.clave_ciclo_escolar = textBoxCicloEscolar.Text.ToString().Split('~')[1];
-            g_parametros.periodo = textBoxCicloEscolar.Text.ToString().Split('~')[2];
+            g_parametros.clave_ciclo_escolar = textBoxCicloEscolar.Text.Split('~')[1];
+            g_parametros.periodo = textBoxCicloEscolar.Text.Split('~')[2];
             
-            g_parametros.desc_ciclo_escolar = textBoxCicloEscolar.Text.ToString().Split('~')[0].Trim().Replace("ENERO", "ENERO").Replace("JUNIO", "JUNIO").Replace("AGOSTO", "AGOSTO").Replace("DICIEMBRE", "DICIEMBRE");
+            g_parametros.desc_ciclo_escolar = textBoxCicloEscolar.Text.Split('~')[0].Trim();
         }
 
         private void comboBoxCicloEscolarCompleto_SelectedIndexChanged(object sender, EventArgs e)
@@ -462,10 +462,10 @@ namespace ListadoGposInsc_NoInsc
             limpiaReporte();
 
             textBoxCicloEscolarCompleto.Text = comboBoxCicloEscolarCompleto.Items[comboBoxCicloEscolarCompleto.SelectedIndex].ToString();
-            g_parametros.clave_ciclo_escolar = textBoxCicloEscolarCompleto.Text.ToString();
+            g_parametros.clave_ciclo_escolar = textBoxCicloEscolarCompleto.Text;
             g_parametros.periodo = "%";
 
-            g_parametros.desc_ciclo_escolar = textBoxCicloEscolarCompleto.Text.ToString();            
+            g_parametros.desc_ciclo_escolar = textBoxCicloEscolarCompleto.Text;            
         }
 
         private void comboBoxCarrera_SelectedIndexChanged(object sender, EventArgs e)
@@ -482,7 +482,7 @@ namespace ListadoGposInsc_NoInsc
             limpiaReporte();
 
             textBoxCarrera.Text = comboBoxCarrera.Items[comboBoxCarrera.SelectedIndex].ToString();
-            g_parametros.carrera = textBoxCarrera.Text.ToString().Split('~')[1];
+            g_parametros.carrera = textBoxCarrera.Text.Split('~')[1];
 
             // The pseudo-keys widen the career to "%" and choose levels. TOD. takes L, E, M and D.
             // LIC. takes only L. POS. takes E, M and D. TEC. puts "T" in the gradoL slot. Slots

@@ -55,7 +55,6 @@ namespace ListadoGposInsc_NoInsc
             string SUFIJO_CAMPO = CASO == 1 ? "1" : "2";//Por grupo o por bloque
             for (int i = 0; i < LISTADO.Rows.Count; i++)
             {
-                String CARRERA_ACTUAL = LISTADO.Rows[i].Cells["carrera" + SUFIJO_CAMPO].Value.ToString();
                 int j = 0;
                 for (j = 0; j < dataGridViewTotalesPorCarrera.Rows.Count; j++)
                 {
