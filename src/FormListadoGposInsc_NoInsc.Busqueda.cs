@@ -28,9 +28,8 @@ namespace ListadoGposInsc_NoInsc
             string report = sr.ReadToEnd();
             sr.Close();
             byte[] byteArray = Encoding.UTF8.GetBytes(report);
-            MemoryStream mStream = new MemoryStream(byteArray);
 
-            return mStream;
+            return new MemoryStream(byteArray);
         }
         private MemoryStream inyectaParametrosEnReporte(string nombre_reporte, string desc_facultad, string descripcion_ciclo)
         {
@@ -48,9 +47,8 @@ namespace ListadoGposInsc_NoInsc
                               Replace("[descripcion_ciclo]", descripcion_ciclo);
 
             byte[] byteArray = Encoding.UTF8.GetBytes(report);
-            MemoryStream mStream = new MemoryStream(byteArray);
 
-            return mStream;
+            return new MemoryStream(byteArray);
         }
         private void ajustaFormatoHorario( string cap_x_salon,
                                           string horas_tmp,

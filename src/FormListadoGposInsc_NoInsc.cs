@@ -142,8 +142,7 @@ namespace ListadoGposInsc_NoInsc
 
         private DataTable creaTablaLogoVacia()
         {
-            escolarDataSet.LogoDataTable logoDataTable = new escolarDataSet.LogoDataTable();            
-            return logoDataTable;
+            return new escolarDataSet.LogoDataTable();
         }
 
         /// <summary>
