@@ -46,10 +46,17 @@ if [ ! -f "$PGDATA_DIR/PG_VERSION" ]; then
 fi
 
 # 3. Server
+# The Unix socket lies in the cluster's own folder, so a lock left in /tmp by another cluster on
+# this port does not stop it. When nothing answers on the port, a postmaster.pid left behind by a
+# server that was killed is stale: its PID may belong to another process by now.
 if ! "$PGBIN/pg_isready" -q -h 127.0.0.1 -p "$PG_PORT"; then
     echo "Starting PostgreSQL on 127.0.0.1:$PG_PORT"
-    as_postgres "$PGBIN/pg_ctl" -D "$PGDATA_DIR" -l "$PGDATA_DIR/server.log" -w -t 60 \
-        -o "-p $PG_PORT -h 127.0.0.1 -k /tmp" start >/dev/null
+    if ! port_open "$PG_PORT"; then rm -f "$PGDATA_DIR/postmaster.pid"; fi
+    if ! as_postgres "$PGBIN/pg_ctl" -D "$PGDATA_DIR" -l "$PGDATA_DIR/server.log" -w -t 60 \
+        -o "-p $PG_PORT -h 127.0.0.1 -k $PGDATA_DIR" start >/dev/null; then
+        tail -n 20 "$PGDATA_DIR/server.log" >&2
+        exit 1
+    fi
 fi
 
 # 4. Database and schema
